@@ -1,0 +1,12 @@
+namespace PelvaVik.Model
+{
+    public abstract class ActionManager
+    {
+        /// <summary>
+        /// Each handler receives the id of the clicked control.
+        /// </summary>
+        protected abstract bool OnGalleryButtonClickBase(string controlId);
+
+        protected abstract bool OnButtonClickBase(string controlId);
+    }
+}
