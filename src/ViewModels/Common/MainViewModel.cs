@@ -152,21 +152,4 @@ namespace PelvaVik.ViewModels.Common
         }
         #endregion
     }
-
-    internal class PropertyHelper
-    {
-        /// <summary>
-        /// Accepts only lambdas whose body is a property access, e.g. () =&gt; Title gives "Title".
-        /// Fields and other expressions throw.
-        /// </summary>
-        internal static string GetPropertyName<T>(Expression<Func<T>> property)
-        {
-            if ((property.Body as MemberExpression)?.Member is PropertyInfo propInfo)
-            {
-                return propInfo.Name;
-            }
-
-            throw new ArgumentException("The lambda expression 'property' should point to a valid Property");
-        }
-    }
 }
