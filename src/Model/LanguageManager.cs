@@ -8,7 +8,7 @@ using HandyControl.Tools;
 using PelvaVik.Model.Helpers;
 using PelvaVik.Model.Helpers.Resources;
 using PelvaVik.Model.Interfaces;
-using PuTranslations.Properties;
+using PelvaVik.Properties;
 
 namespace PelvaVik.Model
 {

@@ -7,7 +7,7 @@ using System.Windows.Threading;
 using PelvaVik.Model.Helpers;
 using PelvaVik.Model.Interfaces;
 using PelvaVik.Views;
-using PuTranslations.Properties;
+using PelvaVik.Properties;
 
 namespace PelvaVik.Model
 {

@@ -1,7 +1,7 @@
 using System;
 using System.Drawing;
 using System.Globalization;
-using PuTranslations.Properties;
+using PelvaVik.Properties;
 using Color = System.Drawing.Color;
 using MWColor = System.Windows.Media.Color;
 

@@ -12,8 +12,8 @@ using PelvaVik.Model.Notifications;
 using PelvaVik.ViewModels.Common;
 using PelvaVik.Views;
 using PelvaVik.Views.Helpers;
-using PelvaVik.Views.Resources;
-using PuTranslations.Properties;
+using PelvaVik.Model.Resources;
+using PelvaVik.Properties;
 using Timer = System.Windows.Forms.Timer;
 
 namespace PelvaVik.ViewModels
@@ -150,7 +150,7 @@ namespace PelvaVik.ViewModels
 
             if (notification is HintNotification hintNotification)
             {
-                NotificationSettings = ResourcesManagerWpf.GetImageSource("settings_40x41.png");
+                NotificationSettings = ResourcesManager.GetImageSource("settings_40x41.png");
                 IsHintNotification = true;
             }
 
@@ -187,7 +187,7 @@ namespace PelvaVik.ViewModels
             if (notification.HasImage())
             {
                 NotificationIcon =
-                    ResourcesManagerWpf.GetImageSource(notification.Image);
+                    ResourcesManager.GetImageSource(notification.Image);
             }
             else
             {

@@ -6,8 +6,8 @@ using PelvaVik.Model.Notifications;
 using PelvaVik.ViewModels.Common;
 using PelvaVik.Views;
 using PelvaVik.Views.Helpers;
-using PelvaVik.Views.Resources;
-using PuTranslations.Properties;
+using PelvaVik.Model.Resources;
+using PelvaVik.Properties;
 using Timer = System.Windows.Forms.Timer;
 
 namespace PelvaVik.ViewModels
@@ -75,9 +75,9 @@ namespace PelvaVik.ViewModels
         }
 
         public ImageSource PowerUserLogoLargeImage => _powerUserLogoLargeImage ?? (_powerUserLogoLargeImage =
-                                                   ResourcesManagerWpf.GetImageSource("power_user_logo_100x100.png"));
+                                                   ResourcesManager.GetImageSource("power_user_logo_100x100.png"));
 
-        public ImageSource CloseWhiteImage { get; } = ResourcesManagerWpf.GetImageSource("close_white_18x19.png");
+        public ImageSource CloseWhiteImage { get; } = ResourcesManager.GetImageSource("close_white_18x19.png");
 
         public StickyNotificationViewModel(StickyNotification stickyNotification)
         {
@@ -85,7 +85,7 @@ namespace PelvaVik.ViewModels
             Title = stickyNotification.Title;
             Text = stickyNotification.Text;
             // Without custom action text, the button shows the translated OK label.
-            ActionText = stickyNotification.HasActionText() ? stickyNotification.ActionText : PuTranslations.Properties.Translations.BTN_OK; 
+            ActionText = stickyNotification.HasActionText() ? stickyNotification.ActionText : PelvaVik.Properties.Translations.BTN_OK; 
             SetImage(stickyNotification);
 
             HasAction = stickyNotification.HasActionUrl();

@@ -15,7 +15,7 @@ namespace PelvaVik.Model.Helpers
 
         /// <summary>
         /// Hashed machine GUIDs of developer computers; matched against
-        /// PuRegistryHelper.GetHashedMachineGuid() by exact, case-sensitive text.
+        /// PuRegistryManager.GetHashedMachineGuid() by exact, case-sensitive text.
         /// </summary>
         private static readonly List<string> DevDevices = new List<string>
         {
@@ -37,9 +37,9 @@ namespace PelvaVik.Model.Helpers
         /// Static initializers run in textual order, so both device lists must stay above these
         /// properties. Each property is computed once, when the type is first used.
         /// </summary>
-        private static bool IsDevDevice { get; } = DevDevices.Any(d => d == PuRegistryHelper.GetHashedMachineGuid());
+        private static bool IsDevDevice { get; } = DevDevices.Any(d => d == PuRegistryManager.GetHashedMachineGuid());
 
-        private static bool IsBusinessDevice { get; } = BusinessDevices.Any(d => d == PuRegistryHelper.GetHashedMachineGuid());
+        private static bool IsBusinessDevice { get; } = BusinessDevices.Any(d => d == PuRegistryManager.GetHashedMachineGuid());
 
         /// <summary>
         /// Stays false during unit tests even on a listed developer computer.

@@ -5,7 +5,6 @@ using System.Net;
 using System.Net.Http;
 using System.Net.NetworkInformation;
 using System.Threading.Tasks;
-using PelvaVik.Model.Helpers.TelecommandsManager;
 
 namespace PelvaVik.Model.Helpers
 {

@@ -19,7 +19,7 @@ namespace PelvaVik.Model.Helpers
                     throw new IOException(PelvaVik.Properties.Translations.UNABLE_TO_CREATE_A_TEMP_FILE_PLEASE_CLEAN_YOUR_TEMP_FOLDER_IN_APPDATA_LOCAL_TEMP);
                 }
 
-                return GetTempFile(extension, retry--);
+                return GetTempFile(extension, retry - 1);
             }
 
             return tempFile;

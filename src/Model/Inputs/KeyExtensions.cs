@@ -3,7 +3,7 @@ namespace PelvaVik.Model.Inputs
     using System.Globalization;
     using System.Windows.Input;
 
-    using PuTranslations.Properties;
+    using PelvaVik.Properties;
 
     /// <summary>
     /// Extensions to the Key enumeration type.

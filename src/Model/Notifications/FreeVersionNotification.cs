@@ -1,6 +1,6 @@
 using PelvaVik.Model.Enums;
 using PelvaVik.Model.Interfaces;
-using PuTranslations.Properties;
+using PelvaVik.Properties;
 using System;
 
 namespace PelvaVik.Model.Notifications

@@ -13,8 +13,8 @@ using PelvaVik.Model.Interfaces;
 using PelvaVik.Model.Serialization;
 using PelvaVik.ViewModels;
 using PelvaVik.Views;
-using PelvaVik.Views.Resources;
-using PuTranslations.Properties;
+using PelvaVik.Model.Resources;
+using PelvaVik.Properties;
 using IDispatcher = PelvaVik.Model.Interfaces.IDispatcher;
 using Timer = System.Windows.Forms.Timer;
 
@@ -157,7 +157,7 @@ namespace PelvaVik.Model.Notifications
                                                                    // notice is already shown.
                                                                    if (notification.Type == NotificationType.Error)
                                                                    {
-                                                                           notification.AddAction(EmailActions.SendFeedBackEmail);
+                                                                           notification.AddAction(Actions.SendFeedBackEmail);
 
                                                                            Task<string> task = ServerHelper.GetVersion(new CustomWebClient(), "");
                                                                            task.GetAwaiter().OnCompleted(() =>
@@ -233,7 +233,7 @@ namespace PelvaVik.Model.Notifications
         }
 
         public static ImageSource GetImageNotificationTypeSource(INotification notification) 
-            => ResourcesManagerWpf.GetImageSource(GetImageNotificationTypeUri(notification));
+            => ResourcesManager.GetImageSource(GetImageNotificationTypeUri(notification));
 
         private static string GetImageNotificationTypeUri(INotification notification)
         {

@@ -136,7 +136,7 @@ namespace PelvaVik.Model.Notifications
                 // Both parameters are appended only when the flag is set, Id before UserName. Id
                 // is the hashed machine GUID, not the raw one, and UserName is the account name of
                 // the current process.
-                url = UrlHelper.AddQueryParameter(url, "Id", PuRegistryHelper.GetHashedMachineGuid());
+                url = UrlHelper.AddQueryParameter(url, "Id", PuRegistryManager.GetHashedMachineGuid());
                 url = UrlHelper.AddQueryParameter(url, "UserName", System.Environment.UserName);
             }
 

@@ -2,7 +2,7 @@ using PelvaVik.Model.Helpers;
 using System;
 using System.IO;
 using System.Reflection;
-using PuTranslations.Properties;
+using PelvaVik.Properties;
 using PelvaVik.Model.IO;
 
 namespace PelvaVik.Model.Resources

@@ -1,7 +1,7 @@
 using PelvaVik.Model.Helpers;
 using System.IO;
 using System.Reflection;
-using PuTranslations.Properties;
+using PelvaVik.Properties;
 using PelvaVik.Model.IO;
 using System.Resources;
 using System.Globalization;

@@ -1,5 +1,4 @@
 using Newtonsoft.Json;
-using PelvaVik.Model.Converters;
 using PelvaVik.Model.Helpers;
 using PelvaVik.Model.Helpers._Debug;
 using PelvaVik.Model.Notifications;

@@ -8,7 +8,7 @@ using GalaSoft.MvvmLight;
 using PelvaVik.Model.Helpers;
 using PelvaVik.Model.Interfaces;
 using PelvaVik.Views.Helpers;
-using PelvaVik.Views.Resources;
+using PelvaVik.Model.Resources;
 using ICommand = System.Windows.Input.ICommand;
 
 namespace PelvaVik.ViewModels.Common
@@ -35,47 +35,47 @@ namespace PelvaVik.ViewModels.Common
         /// </summary>
         public ImageSource AddImage
         {
-            get => _addImage ?? (_addImage = ResourcesManagerWpf.GetImageSource("add_60x60.png"));
+            get => _addImage ?? (_addImage = ResourcesManager.GetImageSource("add_60x60.png"));
         }
 
         public ImageSource EditImage
         {
-            get => _editImage ?? (_editImage = ResourcesManagerWpf.GetImageSource("edit_16x16.png"));
+            get => _editImage ?? (_editImage = ResourcesManager.GetImageSource("edit_16x16.png"));
         }
 
         public ImageSource SaveImage
         {
-            get => _saveImage ?? (_saveImage = ResourcesManagerWpf.GetImageSource("save_40x40.png"));
+            get => _saveImage ?? (_saveImage = ResourcesManager.GetImageSource("save_40x40.png"));
         }
 
         public ImageSource RefreshImage
         {
-            get => _refreshImage ?? (_refreshImage = ResourcesManagerWpf.GetImageSource("refresh_39x41.png"));
+            get => _refreshImage ?? (_refreshImage = ResourcesManager.GetImageSource("refresh_39x41.png"));
         }
 
         public ImageSource DeleteImage
         {
-            get => _deleteImage ?? (_deleteImage = ResourcesManagerWpf.GetImageSource("delete_40x41.png"));
+            get => _deleteImage ?? (_deleteImage = ResourcesManager.GetImageSource("delete_40x41.png"));
         }
 
         public ImageSource CloseImage
         {
-            get => _closeImage ?? (_closeImage = ResourcesManagerWpf.GetImageSource("close_18x19.png"));
+            get => _closeImage ?? (_closeImage = ResourcesManager.GetImageSource("close_18x19.png"));
         }
 
         public ImageSource FolderImage
         {
-            get => _folderImage ?? (_folderImage = ResourcesManagerWpf.GetImageSource("folder_134x110.png"));
+            get => _folderImage ?? (_folderImage = ResourcesManager.GetImageSource("folder_134x110.png"));
         }
 
         public ImageSource HelpImage
         {
-            get => _helpImage ?? (_helpImage = ResourcesManagerWpf.GetImageSource("user_guide_help_20x20.png"));
+            get => _helpImage ?? (_helpImage = ResourcesManager.GetImageSource("user_guide_help_20x20.png"));
         }
 
         public ImageSource PowerUserLogoImage
         {
-            get => _powerUserLogoImage ?? (_powerUserLogoImage = ResourcesManagerWpf.GetImageSource("power_user_logo_58x58.png"));
+            get => _powerUserLogoImage ?? (_powerUserLogoImage = ResourcesManager.GetImageSource("power_user_logo_58x58.png"));
         }
 
         /// <summary>

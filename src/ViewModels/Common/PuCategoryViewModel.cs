@@ -2,8 +2,8 @@ using System;
 using System.Windows.Media;
 using PelvaVik.Model;
 using PelvaVik.Model.Interfaces;
-using PelvaVik.Views.Resources;
-using PuTranslations.Properties;
+using PelvaVik.Model.Resources;
+using PelvaVik.Properties;
 
 namespace PelvaVik.ViewModels.Common
 {
@@ -70,10 +70,10 @@ namespace PelvaVik.ViewModels.Common
 
         public string ImagePath { get; set; }
 
-        public ImageSource Image => ResourcesManagerWpf.GetImageSource(ImagePath);
+        public ImageSource Image => ResourcesManager.GetImageSource(ImagePath);
 
         public ImageSource FavoriteImage =>
-            ResourcesManagerWpf.GetImageSource(IsFavorite ? "favorites_full_42x40.png" : "favorites_empty_45x42.png");
+            ResourcesManager.GetImageSource(IsFavorite ? "favorites_full_42x40.png" : "favorites_empty_45x42.png");
 
         public bool IsChecked
         {

@@ -3,7 +3,7 @@ namespace PelvaVik.Views.Controls
     using System.Windows;
     using System.Windows.Controls;
     using System.Windows.Media;
-    using PelvaVik.Views.Resources;
+    using PelvaVik.Model.Resources;
 
     public partial class CustomTextBox
     {
@@ -314,7 +314,7 @@ namespace PelvaVik.Views.Controls
             if (!string.IsNullOrEmpty(@string.ImageName))
             {
                 @string.ImageElement.Visibility = Visibility.Visible;
-                @string.ImageElement.Source = ResourcesManagerWpf.GetImageSource(@string.ImageName);
+                @string.ImageElement.Source = ResourcesManager.GetImageSource(@string.ImageName);
             }
             else
             {

@@ -1,0 +1,8 @@
+namespace PelvaVik.Model.Enums
+{
+    public enum NotificationPosition
+    {
+        Left,
+        Right
+    }
+}

@@ -1,0 +1,12 @@
+namespace PelvaVik.Model.Helpers
+{
+    public enum ClipboardType
+    {
+        Unknown,
+        Audio,
+        FileDropList,
+        Image,
+        Text,
+        TextHtml
+    }
+}

@@ -1,0 +1,6 @@
+namespace PelvaVik.Model.Interfaces
+{
+    public interface IOkCancelCommand : IOkCommand, ICancelCommand
+    {
+    }
+}
