@@ -1,6 +1,6 @@
 namespace PelvaVik.Model
 {
-    public abstract class ActionManager
+    public abstract partial class ActionManager
     {
         /// <summary>
         /// Each handler receives the id of the clicked control.

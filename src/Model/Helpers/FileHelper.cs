@@ -2,7 +2,7 @@ using System.IO;
 
 namespace PelvaVik.Model.Helpers;
 
-public class FileHelper
+public partial class FileHelper
 {
 	public const int MAX_PATH = 260;
 
