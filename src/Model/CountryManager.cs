@@ -18,7 +18,7 @@ namespace PelvaVik.Model
         /// the result without affecting other callers or later calls. The DisplayName values are
         /// read at the moment of the call, so the language in effect then decides the text. A list
         /// kept from an earlier call keeps its old text after the language changes. The method
-        /// takes no input and never returns an empty list. It returns 196 entries, one for each Add
+        /// takes no input and never returns an empty list. It returns 195 entries, one for each Add
         /// below.
         /// </summary>
         public static List<PelvaVik.Model.PuCountry> GetAllCountries()

@@ -93,7 +93,7 @@ namespace PelvaVik.Model
                 // For example "SUPPORTED_LANGUAGE_DESCRIPTION_fr-fr". Logging is off, so a missing
                 // description just shows the key.
                 var descriptionTranslationKey = new TranslationsLocalizedString("SUPPORTED_LANGUAGE_DESCRIPTION_" + supportedLanguage.Id, false);
-                var language = new PuLanguage(supportedLanguage.Id, supportedLanguage.CountryCode, descriptionTranslationKey, supportedLanguage.IsTranslationInProgress);
+                var language = new PuLanguage(supportedLanguage.Id, supportedLanguage.CountryCode, descriptionTranslationKey.GetString(), supportedLanguage.IsTranslationInProgress);
                 languages.Add(language);
             }
             return languages;

@@ -512,5 +512,101 @@ namespace PelvaVik.Properties {
                 return ResourceManager.GetString("NOTIFICATION_TITLE_THE_FIRST_SELECTED_SHAPE_HAS_TO_CONTAIN_TEXT", resourceCulture);
             }
         }
+        
+        public static string KEY_ENTER {
+            get {
+                return ResourceManager.GetString("KEY_ENTER", resourceCulture);
+            }
+        }
+        
+        public static string KEY_BACKSPACE {
+            get {
+                return ResourceManager.GetString("KEY_BACKSPACE", resourceCulture);
+            }
+        }
+        
+        public static string KEY_RIGHT_ARROW {
+            get {
+                return ResourceManager.GetString("KEY_RIGHT_ARROW", resourceCulture);
+            }
+        }
+        
+        public static string KEY_LEFT_ARROW {
+            get {
+                return ResourceManager.GetString("KEY_LEFT_ARROW", resourceCulture);
+            }
+        }
+        
+        public static string KEY_UP_ARROW {
+            get {
+                return ResourceManager.GetString("KEY_UP_ARROW", resourceCulture);
+            }
+        }
+        
+        public static string KEY_DOWN_ARROW {
+            get {
+                return ResourceManager.GetString("KEY_DOWN_ARROW", resourceCulture);
+            }
+        }
+        
+        public static string KEY_INSERT {
+            get {
+                return ResourceManager.GetString("KEY_INSERT", resourceCulture);
+            }
+        }
+        
+        public static string KEY_HOME {
+            get {
+                return ResourceManager.GetString("KEY_HOME", resourceCulture);
+            }
+        }
+        
+        public static string KEY_END {
+            get {
+                return ResourceManager.GetString("KEY_END", resourceCulture);
+            }
+        }
+        
+        public static string KEY_DELETE {
+            get {
+                return ResourceManager.GetString("KEY_DELETE", resourceCulture);
+            }
+        }
+        
+        public static string KEY_PAGE_UP {
+            get {
+                return ResourceManager.GetString("KEY_PAGE_UP", resourceCulture);
+            }
+        }
+        
+        public static string KEY_PAGE_DOWN {
+            get {
+                return ResourceManager.GetString("KEY_PAGE_DOWN", resourceCulture);
+            }
+        }
+        
+        public static string KEY_SPACE {
+            get {
+                return ResourceManager.GetString("KEY_SPACE", resourceCulture);
+            }
+        }
+        
+        public static string KEY_ESCAPE {
+            get {
+                return ResourceManager.GetString("KEY_ESCAPE", resourceCulture);
+            }
+        }
+        
+        public static string NUM_X {
+            get {
+                return ResourceManager.GetString("NUM_X", resourceCulture);
+            }
+        }
+        
+        public static string FILE_X_NOT_FOUND_IN_ASSEMBLY_Y {
+            get {
+                return ResourceManager.GetString("FILE_X_NOT_FOUND_IN_ASSEMBLY_Y", resourceCulture);
+            }
+        }
     }
 }

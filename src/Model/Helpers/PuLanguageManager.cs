@@ -11,7 +11,7 @@ namespace PelvaVik.Model.Helpers
         private static volatile PuLanguageManager _instance;
         private static readonly object Lock = new object();
 
-        private PuLanguageManager()
+        private PuLanguageManager() : base(GetDefaultLanguage())
         {
         }
 

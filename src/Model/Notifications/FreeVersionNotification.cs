@@ -13,7 +13,7 @@ namespace PelvaVik.Model.Notifications
     {
         private const NotificationType NOTIFICATION_TYPE = NotificationType.Information;
 
-        private static string NotificationTitle => Translations.FREE_VERSION_NOTIFICATION_TITLE_YOUR_POWER_USER_LICENSE_NEEDS_TO_BE_ACTIVATED_OR_RENEWED;
+        private static string NotificationTitle => Translations.FREE_VERSION_NOTIFICATION_TITLE_YOUR_ZALTAVAN_LICENSE_NEEDS_TO_BE_ACTIVATED_OR_RENEWED;
 
         public FreeVersionNotification(string message)
             : base(NotificationPosition.Right, message, NotificationTitle, NotificationType.Information, DEFAULT_SECONDS)

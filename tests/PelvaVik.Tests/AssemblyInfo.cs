@@ -1,0 +1,4 @@
+using Xunit;
+
+// The language switch sets process-wide state (Translations.Culture, the thread cultures).
+[assembly: CollectionBehavior(DisableTestParallelization = true)]
