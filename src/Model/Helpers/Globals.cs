@@ -7,6 +7,6 @@ namespace PelvaVik.Model.Helpers
     /// </summary>
     public abstract class Globals
     {
-        public static IPuApplication Application { get; set; }
+        public static PuApplication Application { get; set; }
     }
 }

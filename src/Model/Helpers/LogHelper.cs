@@ -2,6 +2,7 @@ using System;
 using System.IO;
 using System.Runtime.CompilerServices;
 using PelvaVik.Model.Enums;
+using PelvaVik.Model.Helpers._Debug;
 using PelvaVik.Model.IO;
 
 namespace PelvaVik.Model.Helpers
@@ -41,6 +42,8 @@ namespace PelvaVik.Model.Helpers
         public static void Error(Exception ex, [CallerFilePath] string typeFullName = "", [CallerMemberName] string methodName = "", [CallerLineNumber] int lineNumber = 0, bool show = true)
         {
             Write(LogLevel.Error, ex.ToString(), typeFullName, methodName, lineNumber);
+            if (show)
+                DebugManager.AddDebugNotification(ex.Message, LogLevel.Error);
         }
 
         private static void Write(LogLevel level, string text, string typeFullName, string methodName, int lineNumber)

@@ -13,18 +13,18 @@ namespace PelvaVik.Model.Notifications
         const int NOTIFICATION_ID = 7;
 
         public LimitedNotification(string message)
-            : base(message, NOTIFICATION_TITLE, NOTIFICATION_TYPE, NOTIFICATION_ID)
+            : base(NotificationPosition.Right, message, NOTIFICATION_TITLE, NOTIFICATION_TYPE, NOTIFICATION_ID)
         { }
 
-        public LimitedNotification(string message, Actions.NotificationAction action)
-            : base(message, NOTIFICATION_TITLE, NOTIFICATION_TYPE, action, NOTIFICATION_ID)
+        public LimitedNotification(string message, System.Action action)
+            : base(NotificationPosition.Right, message, NOTIFICATION_TITLE, NOTIFICATION_TYPE, action, NOTIFICATION_ID)
         { }
 
         /// <summary>
         /// This base overload takes the image before the id and the action last.
         /// </summary>
-        public LimitedNotification(string message, string image, Actions.NotificationAction action = null)
-            : base(message, NOTIFICATION_TITLE, NOTIFICATION_TYPE, image, NOTIFICATION_ID, action)
+        public LimitedNotification(string message, string image, System.Action action = null)
+            : base(NotificationPosition.Right, message, NOTIFICATION_TITLE, NOTIFICATION_TYPE, image, NOTIFICATION_ID, action)
         { }
     }
 }

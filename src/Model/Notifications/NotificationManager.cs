@@ -159,7 +159,7 @@ namespace PelvaVik.Model.Notifications
                                                                    {
                                                                            notification.AddAction(Actions.SendFeedBackEmail);
 
-                                                                           Task<string> task = ServerHelper.GetVersion(new CustomWebClient(), "");
+                                                                           Task<string> task = ServerHelper.GetVersion("");
                                                                            task.GetAwaiter().OnCompleted(() =>
                                                                                                          {
                                                                                                                  // An empty or whitespace answer from the version
@@ -252,14 +252,15 @@ namespace PelvaVik.Model.Notifications
         }
 
         /// <summary>
-        /// Every call creates and starts a new 2-second timer; the field keeps only the newest one.
-        /// A replay made while the interface is still not ready queues the notice again and starts
-        /// another timer. The result is a retry every 2 seconds until the state changes.
+        /// Every call stops the previous timer and starts a new 2-second one. A replay made while
+        /// the interface is still not ready queues the notice again and starts another timer. The
+        /// result is a retry every 2 seconds until the state changes.
         /// </summary>
         private static void DelayNotification(INotification notification)
         {
             WaitingNotifications.Add(notification);
 
+            _waitingNotificationsTimer?.Stop();
             _waitingNotificationsTimer = new Timer();
             _waitingNotificationsTimer.Tick += AddWaitingNotifications_Tick;
             _waitingNotificationsTimer.Interval = 2000;

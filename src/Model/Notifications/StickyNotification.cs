@@ -8,7 +8,7 @@ namespace PelvaVik.Model.Notifications
     /// <summary>
     /// Sticky notification with title, action link and message.
     /// </summary>
-    public abstract class StickyNotification
+    public abstract partial class StickyNotification
     {
         #region Constructors
 

@@ -17,7 +17,7 @@ namespace PelvaVik.ViewModels.Common
     /// Base for view models: lazily loaded shared images, a cancel command and a change-checking
     /// property setter.
     /// </summary>
-    public class MainViewModel : ViewModelBase, ICancelCommand
+    public partial class MainViewModel : ViewModelBase, ICancelCommand
     {
         private ImageSource _addImage;
         private ImageSource _closeImage;

@@ -10,7 +10,7 @@ namespace PelvaVik.ViewModels.DesignTime
     /// </summary>
     internal class DesignTimeNotificationViewModel : NotificationViewModel
     {
-        public DesignTimeNotificationViewModel()
+        public DesignTimeNotificationViewModel() : base(null)
         {
             IsHintNotification = true;
             NotificationSettings = ResourcesManager.GetImageSource("Settings_White.png");

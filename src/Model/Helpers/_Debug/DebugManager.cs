@@ -24,9 +24,11 @@ namespace PelvaVik.Model.Helpers._Debug
         [Conditional("DEBUG")]
         public static void AddConsistencyNotification(string message)
         {
-            if (ConstantsForDebug.IsInDebug)
+            if (ConstantsForDebug.IsInDebug == false)
             {
+                return;
             }
+            AddNotification(new Notification(message, DEBUG_PREFIX + "Power-user consistency", NotificationType.Error, 7));
         }
 
         [Conditional("DEBUG")]
@@ -45,6 +47,13 @@ namespace PelvaVik.Model.Helpers._Debug
             {
                 return;
             }
+            // Only Warning maps to a warning. Every other level is shown as an error.
+            var type = NotificationType.Error;
+            if (logLevel == LogLevel.Warning)
+            {
+                type = NotificationType.Warning;
+            }
+            AddNotification(new Notification(message, DEBUG_PREFIX + "Power-user error", type, 7));
         }
     }
 }
