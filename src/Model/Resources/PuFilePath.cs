@@ -2,7 +2,7 @@ using System.IO;
 
 namespace PelvaVik.Model.Resources
 {
-    public class PuFilePath
+    public partial class PuFilePath
     {
         public string FilePath { get; }
 

@@ -3,25 +3,8 @@ using PelvaVik.ViewModels.Common;
 
 namespace PelvaVik.Model.Resources
 {
-    public class PuResource
+    public partial class PuResource
     {
-        /// <summary>
-        /// Category strings are split on this character, e.g. "a*b" gives categories a and b.
-        /// </summary>
-        public const char CATEGORY_SEPARATOR = '*';
-
-        public string Id { get; }
-        public string ExtensionNamespace { get; }
-        public string ContentFolder { get; }
-        public string ContentFolderAddIn { get; }
-        public string FilePath { get; }
-        public string Description { get; }
-        public List<PuCategoryViewModel> HorizontalCategories { get; }
-        public List<PuCategoryViewModel> VerticalCategories { get; }
-        public List<PuCategoryViewModel> TagCategories { get; }
-        public string Source { get; }
-        public PuCategoryViewModel DefaultVerticalCategory { get; } = null;
-
         public PuResource(
             string resourceId, 
             string extensionNamespace, 
@@ -64,31 +47,5 @@ namespace PelvaVik.Model.Resources
             TagCategories = GetCategories(extensionNamespace, tags, false);
             Source = source;
         }
-
-        //Use CATEGORY_SEPARATOR to separate vertical and/or horizontal categories
-        private List<PuCategoryViewModel> GetCategories(string extensionNamespace, string categoriesString, bool includeAllCategory)
-        {
-            List<PuCategoryViewModel> categories = new List<PuCategoryViewModel>();
-            if (includeAllCategory)
-            {
-                categories.Add(PuCategoryViewModel.AllCategory);
-            }
-            if (categoriesString != null)
-            {
-                // Empty segments are dropped. A null string yields only the All entry, when that
-                // is requested.
-                var categoryStrings = new List<string>(categoriesString.Split(new[] { CATEGORY_SEPARATOR }, System.StringSplitOptions.RemoveEmptyEntries));
-                foreach (string categoryString in categoryStrings)
-                {
-                    // An id is the namespace plus the raw name, so the same name in two namespaces
-                    // gives distinct ids.
-                    var id = extensionNamespace + categoryString;
-                    PuCategoryViewModel category = new PuCategoryViewModel(id, categoryString, false);
-                    categories.Add(category);
-                }
-            }
-            return categories;
-        }
-
     }
 }

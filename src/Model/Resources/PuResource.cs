@@ -8,7 +8,7 @@ namespace PelvaVik.Model.Resources;
 /// <summary>
 /// A library item whose category lists are parsed from '*'-separated strings.
 /// </summary>
-public class PuResource
+public partial class PuResource
 {
     public const char CATEGORY_SEPARATOR = '*';
 
