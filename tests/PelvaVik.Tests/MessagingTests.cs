@@ -128,10 +128,10 @@ namespace PelvaVik.Tests
                 var folder = Path.Combine(TestEnvironment.Root, "cancelled");
                 Directory.CreateDirectory(folder);
                 client.Initialize(url + "image", folder, "picture", "");
-                client.ProgressChanged += (total, read, percentage) => cancel.Cancel();
+                client.ProgressChanged += (total, read, percentage) => cancel.CancelAfter(300);
 
                 using (var response = await client.GetAsync(url + "image", HttpCompletionOption.ResponseHeadersRead))
-                    await client.DownloadFileFromHttpResponseMessage(response, cancel.Token);
+                    await Assert.ThrowsAnyAsync<OperationCanceledException>(() => client.DownloadFileFromHttpResponseMessage(response, cancel.Token));
                 release.Set();
                 Assert.Equal(".png", client.FileExtension);
                 Assert.False(File.Exists(Path.Combine(folder, "picture.png")));

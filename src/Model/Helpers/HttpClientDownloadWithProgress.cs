@@ -67,48 +67,53 @@ public class HttpClientDownloadWithProgress : HttpClient
         byte[] buffer = new byte[8192];
         bool isMoreToRead = true;
 
-        // FileMode.Create overwrites any existing file at the path.
-        using (FileStream fileStream = new FileStream(FilePath, FileMode.Create, FileAccess.Write, FileShare.None, 8192, true))
+        try
         {
-            do
+            // FileMode.Create overwrites any existing file at the path.
+            using (FileStream fileStream = new FileStream(FilePath, FileMode.Create, FileAccess.Write, FileShare.None, 8192, true))
             {
-                // Cancellation is checked before each read. Breaking out leaves a partial file,
-                // which is removed below.
-                if (cancellationToken.IsCancellationRequested)
+                do
                 {
-                    break;
-                }
+                    // Cancellation is checked before each read. Breaking out leaves a partial file,
+                    // which is removed below.
+                    if (cancellationToken.IsCancellationRequested)
+                    {
+                        break;
+                    }
 
-                var bytesRead = await contentStream.ReadAsync(buffer, 0, buffer.Length, cancellationToken);
-                if (bytesRead == 0)
-                {
-                    isMoreToRead = false;
-                    // At end of stream, the final total is reported once more.
+                    var bytesRead = await contentStream.ReadAsync(buffer, 0, buffer.Length, cancellationToken);
+                    if (bytesRead == 0)
+                    {
+                        isMoreToRead = false;
+                        // At end of stream, the final total is reported once more.
+                        TriggerProgressChanged(totalDownloadSize, totalBytesRead);
+                        continue;
+                    }
+
+                    await fileStream.WriteAsync(buffer, 0, bytesRead, cancellationToken);
+
+                    totalBytesRead += bytesRead;
+                    readCount += 1;
+
                     TriggerProgressChanged(totalDownloadSize, totalBytesRead);
-                    continue;
                 }
-
-                await fileStream.WriteAsync(buffer, 0, bytesRead, cancellationToken);
-
-                totalBytesRead += bytesRead;
-                readCount += 1;
-
-                TriggerProgressChanged(totalDownloadSize, totalBytesRead);
+                while (isMoreToRead);
             }
-            while (isMoreToRead);
         }
-
-        // This runs after the using block, because the exclusive write handle must be closed
-        // before deleting.
-        if (cancellationToken.IsCancellationRequested)
-            try
-            {
-                File.Delete(FilePath);
-            }
-            catch (Exception)
-            {
-                //  ignored
-            }
+        finally
+        {
+            // This runs after the using block, because the exclusive write handle must be closed
+            // before deleting. A cancel during a read or write throws, and still lands here.
+            if (cancellationToken.IsCancellationRequested)
+                try
+                {
+                    File.Delete(FilePath);
+                }
+                catch (Exception)
+                {
+                    //  ignored
+                }
+        }
     }
 
     private void TriggerProgressChanged(long? totalDownloadSize, long totalBytesRead)
