@@ -1,12 +1,13 @@
 using System;
 using System.Windows;
 using System.Windows.Interop;
+using PelvaVik.Model.Helpers;
 
 namespace PelvaVik.Views
 {
     /// <summary>
-    /// Places and shows the library's windows. The rectangle is the screen's work area, the one that
-    /// dialogs are placed in.
+    /// Places and shows the library's windows. The rectangle is the host window's, which the host
+    /// gives through Globals.Application.
     /// </summary>
     public class DialogHelper
     {
@@ -16,10 +17,10 @@ namespace PelvaVik.Views
         {
         }
 
-        public double Top => SystemParameters.WorkArea.Top;
-        public double Left => SystemParameters.WorkArea.Left;
-        public double Width => SystemParameters.WorkArea.Width;
-        public double Height => SystemParameters.WorkArea.Height;
+        public double Top => Globals.Application.Top;
+        public double Left => Globals.Application.Left;
+        public double Width => Globals.Application.Width;
+        public double Height => Globals.Application.Height;
 
         public void Show(Window window)
         {

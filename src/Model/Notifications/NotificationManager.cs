@@ -252,15 +252,14 @@ namespace PelvaVik.Model.Notifications
         }
 
         /// <summary>
-        /// Every call stops the previous timer and starts a new 2-second one. A replay made while
-        /// the interface is still not ready queues the notice again and starts another timer. The
-        /// result is a retry every 2 seconds until the state changes.
+        /// Every call creates and starts a new 2-second timer; the field keeps only the newest one.
+        /// A replay made while the interface is still not ready queues the notice again and starts
+        /// another timer. The result is a retry every 2 seconds until the state changes.
         /// </summary>
         private static void DelayNotification(INotification notification)
         {
             WaitingNotifications.Add(notification);
 
-            _waitingNotificationsTimer?.Stop();
             _waitingNotificationsTimer = new Timer();
             _waitingNotificationsTimer.Tick += AddWaitingNotifications_Tick;
             _waitingNotificationsTimer.Interval = 2000;

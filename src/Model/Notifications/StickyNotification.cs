@@ -140,6 +140,14 @@ namespace PelvaVik.Model.Notifications
                 url = UrlHelper.AddQueryParameter(url, "UserName", System.Environment.UserName);
             }
 
+            // Only absolute http or https links are opened. Any other scheme, such as a file path,
+            // is ignored before it reaches the shell.
+            if (!System.Uri.TryCreate(url, System.UriKind.Absolute, out var actionUri) ||
+                (actionUri.Scheme != System.Uri.UriSchemeHttp && actionUri.Scheme != System.Uri.UriSchemeHttps))
+            {
+                return;
+            }
+
             // Process.Start with a plain string goes through the shell, so the URL opens in its
             // default handler; it throws if the shell cannot resolve it.
             Process.Start(url);
