@@ -22,24 +22,38 @@ namespace PelvaVik.Tests
             public string Text { get; set; }
         }
 
+        /// <summary>
+        /// Each message comes from its own publisher; a publish that hangs counts as null.
+        /// </summary>
         [Fact]
         public void PublishedMessagesReachTheSubscriberOfTheirType()
         {
-            var received = new TaskCompletionSource<string>();
+            bool? Publish(string text)
+            {
+                var task = Task.Run(() => new PuPipeService().PublishMessage(new Ping { Text = text }));
+                return task.Wait(5000) ? task.Result : (bool?)null;
+            }
+
+            var received = new System.Collections.Concurrent.ConcurrentQueue<string>();
             var server = new PuPipeService();
-            server.Subscribe<Ping>(ping => received.TrySetResult(ping.Text));
+            server.Subscribe<Ping>(ping => received.Enqueue(ping.Text));
             try
             {
-                Assert.True(new PuPipeService().PublishMessage(new Ping { Text = "héllo" }));
-                Assert.True(received.Task.Wait(5000));
-                Assert.Equal("héllo", received.Task.Result);
+                foreach (var text in new[] { "héllo", "second", "third" })
+                    Assert.True(Publish(text));
+                Assert.Equal(new[] { "héllo", "second", "third" }, received.ToArray());
                 Assert.Throws<InvalidOperationException>(() => server.Subscribe<string>(_ => { }));
             }
             finally
             {
                 server.Unsubscribe<Ping>();
             }
-            Assert.False(new PuPipeService().PublishMessage(new Ping { Text = "nobody" }));
+            Assert.False(Publish("nobody"));
+
+            // A server unsubscribed before any message leaves no pipe open either.
+            server.Subscribe<Ping>(ping => received.Enqueue(ping.Text));
+            server.Unsubscribe<Ping>();
+            Assert.False(Publish("nobody"));
         }
 
         [Fact]
@@ -86,7 +100,7 @@ namespace PelvaVik.Tests
             var body = new byte[20000];
             using (Serve(out var url, async context =>
             {
-                context.Response.ContentType = "application/octet-stream";
+                context.Response.ContentType = "application/vnd.openxmlformats-officedocument.presentationml.presentation";
                 context.Response.AddHeader("Content-Disposition", "attachment; filename*=UTF-8''Report.PDF");
                 context.Response.ContentLength64 = body.Length;
                 await context.Response.OutputStream.WriteAsync(body, 0, body.Length);
@@ -106,6 +120,11 @@ namespace PelvaVik.Tests
                 Assert.Equal(".pdf", client.FileExtension);
                 Assert.Equal(100, last);
                 Assert.Equal(body.Length, new FileInfo(Path.Combine(folder, "report.pdf")).Length);
+
+                // A WebClient download takes its extension from the response's content type.
+                var webClient = new CustomWebClient();
+                Assert.Equal(body.Length, webClient.DownloadData(url + "file").Length);
+                Assert.Equal(".pptx", webClient.Extension);
             }
         }
 

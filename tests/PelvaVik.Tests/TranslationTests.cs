@@ -88,6 +88,7 @@ namespace PelvaVik.Tests
             Assert.Equal("ENTRÉE", Key.Enter.GetName());
             Assert.Equal("ENTER", Key.Enter.GetNameInvariant());
             Assert.Equal("PAVÉ NUM 3", Key.NumPad3.GetName());
+            Assert.Equal("Ctrl+NUM 3", new KeyString(ModifierKeys.Control, Key.NumPad3).GetStringInvariant());
             Assert.Equal("7", Key.D7.GetNameInvariant());
             Assert.Equal("TAB", Key.Tab.GetName());
 

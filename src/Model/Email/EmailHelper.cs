@@ -97,7 +97,7 @@ namespace PelvaVik.Model.Email
 				{
 					foreach (var toAddress in toAddresses)
 					{
-						mailItem.To += toAddress;
+						mailItem.To += toAddress + ";";
 					}
 				}
 
@@ -105,7 +105,7 @@ namespace PelvaVik.Model.Email
 				{
 					foreach (var copyAddress in copyAddresses)
 					{
-						mailItem.CC += copyAddress;
+						mailItem.CC += copyAddress + ";";
 					}
 				}
 

@@ -71,13 +71,13 @@ namespace PelvaVik.Model.Helpers
 
                 if (Clipboard.ContainsText(TextDataFormat.Html))
                 {
-                    clipboardType = ClipboardType.Text;
+                    clipboardType = ClipboardType.TextHtml;
                     return Clipboard.GetText(TextDataFormat.Html);
                 }
 
                 if (Clipboard.ContainsText(TextDataFormat.Text))
                 {
-                    clipboardType = ClipboardType.TextHtml;
+                    clipboardType = ClipboardType.Text;
                     return Clipboard.GetText(TextDataFormat.Text);
                 }
 
@@ -110,7 +110,7 @@ namespace PelvaVik.Model.Helpers
                         Clipboard.Clear();
                         break;
                     case ClipboardType.Audio:
-                        Clipboard.SetAudio((byte[]) clipboardContent);
+                        Clipboard.SetAudio((Stream) clipboardContent);
                         break;
                     case ClipboardType.FileDropList:
                         Clipboard.SetFileDropList((StringCollection) clipboardContent);
@@ -119,8 +119,10 @@ namespace PelvaVik.Model.Helpers
                         Clipboard.SetImage((BitmapSource) clipboardContent);
                         break;
                     case ClipboardType.Text:
-                    case ClipboardType.TextHtml:
                         Clipboard.SetText((string) clipboardContent);
+                        break;
+                    case ClipboardType.TextHtml:
+                        Clipboard.SetText((string) clipboardContent, TextDataFormat.Html);
                         break;
                     default:
                         throw new System.ComponentModel.InvalidEnumArgumentException();

@@ -63,12 +63,12 @@ namespace PelvaVik.Model.Helpers
             }
             else
             {
-                // If there is no request content type or no response URI, Extension keeps its
-                // previous value.
-                if (request.ContentType != null && response != null &&
+                // The extension is that of what came back. If there is no response content type
+                // or no response URI, Extension keeps its previous value.
+                if (response != null && response.ContentType != null &&
                     response.ResponseUri != null)
                 {
-                    Extension = ServerHelper.GetExtension(request.ContentType, response.ResponseUri.AbsoluteUri);
+                    Extension = ServerHelper.GetExtension(response.ContentType, response.ResponseUri.AbsoluteUri);
                 }
             }
 

@@ -81,13 +81,13 @@ namespace PelvaVik.Model.IO
             try
             {
                 var streamString = CreatePipe<T>();
-                // Cancellation from Unsubscribe ends this wait with OperationCanceledException,
-                // which returns null and stops the server loop.
+                // Unsubscribe ends this wait, cancelled or, where the runtime ignores the token,
+                // with the pipe disposed; either returns null and stops the server loop.
                 await _pipeServer.WaitForConnectionAsync(cancellationToken);
                 LogHelper.Trace("Add-ins pipe server: connection received from " + _pipeServer.GetImpersonationUserName());
                 return streamString;
             }
-            catch (OperationCanceledException)
+            catch (Exception) when (cancellationToken.IsCancellationRequested)
             {
                 return null;
             }
@@ -131,9 +131,11 @@ namespace PelvaVik.Model.IO
                     string serializedValue = ioStream.ReadString();
 
                     // An empty read, which includes end of stream once the client has closed,
-                    // sends no reply and loops back so the connection check runs again.
+                    // sends no reply: the same pipe is disconnected and lets the next client in.
                     if (string.IsNullOrEmpty(serializedValue))
                     {
+                        _pipeServer.Disconnect();
+                        await _pipeServer.WaitForConnectionAsync(cancellationToken);
                         continue;
                     }
 
@@ -149,6 +151,11 @@ namespace PelvaVik.Model.IO
                     // The reply is written only after the callback returns, so the publisher waits
                     // for the whole callback; if the callback throws, no OK is written.
                     ioStream.WriteString(RESPONSE_OK);
+                }
+                catch (Exception) when (cancellationToken.IsCancellationRequested)
+                {
+                    // Unsubscribe ends the wait for the next client, as in WaitForConnection.
+                    break;
                 }
                 catch (Exception ex)
                 {

@@ -84,6 +84,11 @@ namespace PelvaVik.Model.Inputs
             // used in GetName.
             string GetInvariantString(string resourceName) => Translations.ResourceManager.GetString(resourceName, CultureInfo.InvariantCulture);
 
+            if (key >= Key.NumPad0 && key <= Key.NumPad9)
+            {
+                return string.Format(GetInvariantString("NUM_X"), (int)key - (int)Key.NumPad0);
+            }
+
             switch (key)
             {
                 case Key.Return:
@@ -115,8 +120,8 @@ namespace PelvaVik.Model.Inputs
                 case Key.Escape:
                     return GetInvariantString("KEY_ESCAPE");
                 default:
-                    // Digits, number-pad keys and unlisted keys go to GetName, so the number-pad
-                    // name still comes from the localized NUM_X.
+                    // Digits and unlisted keys go to GetName, whose names for them are not
+                    // translated.
                     return GetName(key);
             }
         }
