@@ -110,5 +110,21 @@ namespace PelvaVik.Tests
             Assert.False(PuKeys.Empty.Accept(ModifierKeys.None, Key.None));
             Assert.Throws<ArgumentNullException>(() => new PuKeys(null));
         }
+
+        /// <summary>
+        /// In a language that holds only some keys, the others fall back to the neutral text.
+        /// </summary>
+        [Fact]
+        public void EveryTranslationHasText()
+        {
+            UseLanguage("es-es");
+            var empty = typeof(Translations).GetProperties(System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Static)
+                .Where(property => property.PropertyType == typeof(string))
+                .Where(property => string.IsNullOrEmpty((string)property.GetValue(null)))
+                .Select(property => property.Name)
+                .ToList();
+            Assert.Empty(empty);
+            Assert.Equal("Waterfall chart", Translations.WATERFALL_CHART);
+        }
     }
 }
