@@ -78,47 +78,52 @@ namespace PelvaVik.Model.Helpers
             var isMoreToRead = true;
 
             // FileMode.Create overwrites any existing file at this path.
-            using (var fileStream = new FileStream(FilePath, FileMode.Create, FileAccess.Write, FileShare.None, 8192,
-                true))
+            try
             {
-                do
+                using (var fileStream = new FileStream(FilePath, FileMode.Create, FileAccess.Write, FileShare.None, 8192,
+                    true))
                 {
-                    // Cancellation is checked between chunks. A partial file is deleted after the
-                    // loop.
-                    if (cancellationToken.IsCancellationRequested) break;
-
-                    var bytesRead = await contentStream.ReadAsync(buffer, 0, buffer.Length, cancellationToken);
-
-                    // End of stream: one last progress event with the final total, then the loop
-                    // exits.
-                    if (bytesRead == 0)
+                    do
                     {
-                        isMoreToRead = false;
+                        // Cancellation is checked between chunks. A partial file is deleted after the
+                        // loop.
+                        if (cancellationToken.IsCancellationRequested) break;
+
+                        var bytesRead = await contentStream.ReadAsync(buffer, 0, buffer.Length, cancellationToken);
+
+                        // End of stream: one last progress event with the final total, then the loop
+                        // exits.
+                        if (bytesRead == 0)
+                        {
+                            isMoreToRead = false;
+                            TriggerProgressChanged(totalDownloadSize, totalBytesRead);
+                            continue;
+                        }
+
+                        await fileStream.WriteAsync(buffer, 0, bytesRead, cancellationToken);
+
+                        totalBytesRead += bytesRead;
+                        readCount += 1;
+
                         TriggerProgressChanged(totalDownloadSize, totalBytesRead);
-                        continue;
                     }
-
-                    await fileStream.WriteAsync(buffer, 0, bytesRead, cancellationToken);
-
-                    totalBytesRead += bytesRead;
-                    readCount += 1;
-
-                    TriggerProgressChanged(totalDownloadSize, totalBytesRead);
+                    while (isMoreToRead);
                 }
-                while (isMoreToRead);
             }
-
-            // Deletion runs only after the using block has released the file handle. Failures to
-            // delete are ignored.
-            if (cancellationToken.IsCancellationRequested)
+            finally
             {
-                try
+                // Deletion runs only after the using block has released the file handle. Failures to
+                // delete are ignored.
+                if (cancellationToken.IsCancellationRequested)
                 {
-                    File.Delete(FilePath);
-                }
-                catch (Exception)
-                {
-                    // ignored
+                    try
+                    {
+                        File.Delete(FilePath);
+                    }
+                    catch (Exception)
+                    {
+                        // ignored
+                    }
                 }
             }
         }
