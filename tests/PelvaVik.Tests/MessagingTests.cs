@@ -36,12 +36,17 @@ namespace PelvaVik.Tests
 
             var received = new System.Collections.Concurrent.ConcurrentQueue<string>();
             var server = new PuPipeService();
-            server.Subscribe<Ping>(ping => received.Enqueue(ping.Text));
+            server.Subscribe<Ping>(ping => received.Enqueue(ping.Text == "fails" ? throw new InvalidOperationException() : ping.Text));
             try
             {
                 foreach (var text in new[] { "héllo", "second", "third" })
                     Assert.True(Publish(text));
                 Assert.Equal(new[] { "héllo", "second", "third" }, received.ToArray());
+
+                // A callback that throws leaves neither this publisher nor the next one waiting.
+                Assert.NotNull(Publish("fails"));
+                Assert.True(Publish("after"));
+                Assert.Equal("after", received.ToArray()[3]);
                 Assert.Throws<InvalidOperationException>(() => server.Subscribe<string>(_ => { }));
             }
             finally

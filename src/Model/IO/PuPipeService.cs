@@ -160,6 +160,20 @@ namespace PelvaVik.Model.IO
                 catch (Exception ex)
                 {
                     LogHelper.Error(ex);
+
+                    // Dropping the connection ends the publisher's wait for a reply; the loop then
+                    // waits for the next client.
+                    try
+                    {
+                        if (_pipeServer != null && _pipeServer.IsConnected)
+                        {
+                            _pipeServer.Disconnect();
+                        }
+                    }
+                    catch (Exception disconnectEx)
+                    {
+                        LogHelper.Error(disconnectEx);
+                    }
                 }
             }
         }
