@@ -109,6 +109,10 @@ namespace PelvaVik.Tests
             Assert.False(keys.Accept(ModifierKeys.Alt, Key.Delete));
             Assert.False(PuKeys.Empty.Accept(ModifierKeys.None, Key.None));
             Assert.Throws<ArgumentNullException>(() => new PuKeys(null));
+
+            // Shortcuts that differ only in case are equal, so a set finds one by the other.
+            var shortcuts = new System.Collections.Generic.HashSet<PuKeys> { new PuKeys(new KeyString(ModifierKeys.Control, "s")) };
+            Assert.Contains(new PuKeys(new KeyString(ModifierKeys.Control, "S")), shortcuts);
         }
 
         /// <summary>

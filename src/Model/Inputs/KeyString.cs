@@ -68,7 +68,7 @@ namespace PelvaVik.Model.Inputs
             // is XORed with the second.
             unchecked
             {
-                return ((_keyString != null ? _keyString.GetHashCode() : 0) * 397) ^ (_keyStringInvariant != null ? _keyStringInvariant.GetHashCode() : 0);
+                return ((_keyString != null ? StringComparer.InvariantCultureIgnoreCase.GetHashCode(_keyString) : 0) * 397) ^ (_keyStringInvariant != null ? StringComparer.CurrentCultureIgnoreCase.GetHashCode(_keyStringInvariant) : 0);
             }
         }
     }
