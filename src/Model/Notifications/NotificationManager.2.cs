@@ -125,7 +125,7 @@ namespace PelvaVik.Model.Notifications
         /// </summary>
         public static void AddErrorNotification(Exception ex, bool canLog = true, [CallerFilePath] string typeFullName = "", [CallerMemberName] string methodName = "", [CallerLineNumber] int lineNumber = 0)
         {
-            if (Globals.Application.IsPowerUserUpdating)
+            if (Globals.Application != null && Globals.Application.IsPowerUserUpdating)
             {
                 AddNotification(new Notification(Translations.NOTIFICATION_TEXT_YOU_RECENTLY_DOWNLOADED_AN_UPDATE_OF_POWER_USER_AND_HAVEN_T_RESTARTED_THE_APPLICATION_YET_YOU_NEED_TO_RESTART_IT_FOR_THE_UPDATED_VERSION_OF_POWER_USER_TO_LOAD_PROPERLY, Translations.NOTIFICATION_TITLE_YOU_RECENTLY_DOWNLOADED_AN_UPDATE_OF_POWER_USER_AND_HAVEN_T_RESTARTED_THE_APPLICATION_YET_YOU_NEED_TO_RESTART_IT_FOR_THE_UPDATED_VERSION_OF_POWER_USER_TO_LOAD_PROPERLY, NotificationType.Warning), canLog);
                 return;
@@ -194,7 +194,7 @@ namespace PelvaVik.Model.Notifications
                     AddNotification(waitingNotification, false);
                 }
             }
-            _waitingNotificationsTimer.Stop();
+            (sender as Timer)?.Stop();
         }
 
         /// <summary>
