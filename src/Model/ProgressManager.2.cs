@@ -65,7 +65,8 @@ namespace PelvaVik.Model
                 lock (SyncObject)
                 {
                     // Hide cancels through this field, so it reaches only the most recently
-                    // scheduled delay.
+                    // scheduled delay; the previous one is cancelled here.
+                    _delayedProgressViewCancellationTokenSource?.Cancel();
                     _delayedProgressViewCancellationTokenSource?.Dispose();
                     _delayedProgressViewCancellationTokenSource = new CancellationTokenSource();
                     Task
@@ -146,6 +147,7 @@ namespace PelvaVik.Model
             finally
             {
                 _progressViewHidden?.Set();
+                _progressViewShown.Set();
             }
         }
 
