@@ -84,6 +84,7 @@ namespace PelvaVik.Model
                 {
                     // Each delayed show gets a fresh source so that Close can call off the pending
                     // show.
+                    _delayedProgressViewCancellationTokenSource?.Cancel();
                     _delayedProgressViewCancellationTokenSource?.Dispose();
                     _delayedProgressViewCancellationTokenSource = new CancellationTokenSource();
                     
@@ -229,7 +230,10 @@ namespace PelvaVik.Model
 
         private static void ReleaseShowProgressView()
         {
-            _progressView.Loaded -= ProgressViewLoaded;
+            if (_progressView != null)
+            {
+                _progressView.Loaded -= ProgressViewLoaded;
+            }
             
             _progressViewShown.Set();
         }
