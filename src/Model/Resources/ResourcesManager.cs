@@ -171,6 +171,7 @@ namespace PelvaVik.Model.Resources
             using (var stream = new MemoryStream())
             {
                 bitmap.Save(stream, ImageFormat.Png);
+                stream.Position = 0;
                 var imageSource = new BitmapImage();
                 imageSource.BeginInit();
                 imageSource.StreamSource = stream;
