@@ -12,9 +12,8 @@ namespace PelvaVik.Views.Controls
         #region Value
 
         /// <summary>
-        /// Raised for every property change on this control, not only Value; string properties send
-        /// RoutedPropertyChangedEventArgs&lt;string&gt; and bool properties send
-        /// RoutedPropertyChangedEventArgs&lt;bool&gt;.
+        /// Raised for every property change on this control, not only Value; all properties send
+        /// RoutedPropertyChangedEventArgs&lt;string&gt;, with bool values given as their text.
         /// </summary>
         public static readonly RoutedEvent ValueChangedEvent = EventManager.RegisterRoutedEvent("ValueChanged",
             RoutingStrategy.Bubble, typeof(RoutedPropertyChangedEventHandler<string>), typeof(CustomTextBox));
@@ -245,7 +244,7 @@ namespace PelvaVik.Views.Controls
         /// </summary>
         protected virtual void OnValueChanged(RoutedPropertyChangedEventArgs<bool> args)
         {
-            RaiseEvent(args);
+            RaiseEvent(new RoutedPropertyChangedEventArgs<string>(args.OldValue.ToString(), args.NewValue.ToString(), args.RoutedEvent));
         }
 
         #region Private Methods
@@ -264,7 +263,7 @@ namespace PelvaVik.Views.Controls
         private static void OnFixedTextBoxChanged(DependencyObject obj, DependencyPropertyChangedEventArgs args)
         {
             var @string = OnStringChanged(obj, args);
-            @string.FixedText = args.NewValue.ToString();
+            @string.FixedText = (string)args.NewValue;
             // Whitespace-only fixed text collapses the label as well as null or empty text.
             @string.FixedTextBlock.Visibility = string.IsNullOrWhiteSpace(@string.FixedText) ? Visibility.Collapsed : Visibility.Visible;
         }
@@ -292,7 +291,7 @@ namespace PelvaVik.Views.Controls
                     DependencyPropertyChangedEventArgs args)
         {
             var @string = OnStringChanged(obj, args);
-            @string.PlaceHolder = args.NewValue.ToString();
+            @string.PlaceHolder = (string)args.NewValue;
         }
 
         private static void OnErrorStateMessageBoxChanged(DependencyObject obj,
@@ -309,7 +308,7 @@ namespace PelvaVik.Views.Controls
             DependencyPropertyChangedEventArgs args)
         {
             var @string = OnStringChanged(obj, args);
-            @string.ImageName = args.NewValue.ToString();
+            @string.ImageName = (string)args.NewValue;
             // An empty name only collapses the image; the previous Source stays assigned.
             if (!string.IsNullOrEmpty(@string.ImageName))
             {
