@@ -76,7 +76,7 @@ namespace PelvaVik.Views.Controls
             set
             {
                 SetValue(MinValueProperty, value);
-                TxtNum.Text = value.ToString();
+                ApplyValue(Math.Max(Value, value));
             }
         }
         
@@ -92,7 +92,7 @@ namespace PelvaVik.Views.Controls
             set
             {
                 SetValue(MaxValueProperty, value);
-                TxtNum.Text = value.ToString();
+                ApplyValue(Math.Min(Value, value));
             }
         }
 
@@ -217,7 +217,7 @@ namespace PelvaVik.Views.Controls
                     // An emptied box becomes 0 with the digit selected so the next keystroke
                     // replaces it; the "0" written back re-enters this handler and is clamped, so
                     // MinValue 5 gives 5.
-                    Value = 0;
+                    ApplyValue(0);
                     TxtNum.Select(0, 1);
                 }
                 else
@@ -231,15 +231,15 @@ namespace PelvaVik.Views.Controls
                 // Clamp: with MinValue 0 and MaxValue 100, typing 250 gives 100 and -3 gives 0.
                 if (NewValue <= MinValue)
                 {
-                    Value = MinValue;
+                    ApplyValue(MinValue);
                 }
                 else if (NewValue >= MaxValue)
                 {
-                    Value = MaxValue;
+                    ApplyValue(MaxValue);
                 }
                 else
                 {
-                    Value = NewValue;
+                    ApplyValue(NewValue);
                 }
             }
         }
@@ -253,9 +253,15 @@ namespace PelvaVik.Views.Controls
                 ValueChangedEvent);
 
             ctrl.OnValueChanged(e);
-            // Bindings and SetValue bypass the Value setter; going through it here updates the
-            // text box for those changes too.
-            ctrl.Value = (int)args.NewValue;
+            // Bindings and SetValue bypass the Value setter; updating the text box here covers
+            // those changes too.
+            ctrl.ApplyValue((int)args.NewValue);
+        }
+
+        private void ApplyValue(int value)
+        {
+            SetCurrentValue(ValueProperty, value);
+            TxtNum.Text = value.ToString();
         }
     }
 }
