@@ -40,6 +40,7 @@ public class PuDefaultComboBox : ComboBox
 
     private void OnDropDownOpened(object? sender, EventArgs e)
     {
+        lock (_lockObject) _closed = false;
         // Queued so the open event returns before the nested loop starts.
         Dispatcher.BeginInvoke(DispatcherPriority.Normal, new DispatcherOperationCallback(DispatcherOperationBegin), null);
     }
