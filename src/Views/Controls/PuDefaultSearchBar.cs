@@ -10,7 +10,7 @@ public class PuDefaultSearchBar : SearchBar
 {
     public static readonly RoutedEvent ValueChangedEvent =
         EventManager.RegisterRoutedEvent("ValueChanged", RoutingStrategy.Bubble,
-            typeof(RoutedPropertyChangedEventHandler<string>), typeof(PuDefaultSearchBar));
+            typeof(RoutedPropertyChangedEventHandler<bool>), typeof(PuDefaultSearchBar));
 
     public static readonly DependencyProperty HasFocusProperty = DependencyProperty.Register("HasFocus",
         typeof(bool), typeof(PuDefaultSearchBar),
