@@ -278,7 +278,7 @@ namespace PelvaVik.Model.Notifications
                     AddNotification(notification, false);
             }
 
-            _waitingNotificationsTimer.Stop();
+            (sender as Timer)?.Stop();
         }
 
         /// <summary>
