@@ -109,8 +109,8 @@ namespace PelvaVik.Views.Controls
             {
                 SetValue(ValueProperty, value);
                 // Bindings call SetValue directly and skip this wrapper, so the property callbacks
-                // call the wrapper again to reach the inner element. The repeat SetValue holds an
-                // equal value and does not re-enter the callback.
+                // reach the inner elements themselves, with SetCurrentValue where they set the
+                // property, which keeps a one-way binding in place.
                 this.TextBox.Text = value;
             }
         }
@@ -263,7 +263,7 @@ namespace PelvaVik.Views.Controls
         private static void OnFixedTextBoxChanged(DependencyObject obj, DependencyPropertyChangedEventArgs args)
         {
             var @string = OnStringChanged(obj, args);
-            @string.FixedText = (string)args.NewValue;
+            @string.FixedTextBlock.Text = (string)args.NewValue;
             // Whitespace-only fixed text collapses the label as well as null or empty text.
             @string.FixedTextBlock.Visibility = string.IsNullOrWhiteSpace(@string.FixedText) ? Visibility.Collapsed : Visibility.Visible;
         }
@@ -274,14 +274,17 @@ namespace PelvaVik.Views.Controls
 
             // A null Value is not pushed to the inner TextBox, which keeps its last text.
             if (args.NewValue != null)
-                @string.Value = args.NewValue.ToString();
+            {
+                @string.SetCurrentValue(ValueProperty, args.NewValue.ToString());
+                @string.TextBox.Text = args.NewValue.ToString();
+            }
         }
 
         private static void OnReadOnlyChanged(DependencyObject obj, DependencyPropertyChangedEventArgs args)
         {
             var @bool = OnBoolChanged(obj, args);
 
-            @bool.IsReadOnly = (bool)args.NewValue;
+            @bool.TextBox.IsReadOnly = (bool)args.NewValue;
         }
 
         /// <summary>
@@ -290,8 +293,7 @@ namespace PelvaVik.Views.Controls
         private static void OnTextBoxPlaceHolderChanged(DependencyObject obj,
                     DependencyPropertyChangedEventArgs args)
         {
-            var @string = OnStringChanged(obj, args);
-            @string.PlaceHolder = (string)args.NewValue;
+            OnStringChanged(obj, args);
         }
 
         private static void OnErrorStateMessageBoxChanged(DependencyObject obj,
@@ -300,7 +302,7 @@ namespace PelvaVik.Views.Controls
             var @string = OnStringChanged(obj, args);
 
             if (args.NewValue != null)
-                @string.ErrorStateMessage = args.NewValue.ToString();
+                @string.ErrorStateElement.Text = args.NewValue.ToString();
         }
 
 
@@ -341,8 +343,6 @@ namespace PelvaVik.Views.Controls
         {
             var @bool = OnBoolChanged(obj, args);
 
-            @bool.IsMandatory = (bool)args.NewValue;
-
             @bool.MandatoryElement.Visibility = @bool.IsMandatory
                 ? Visibility.Visible
                 : Visibility.Collapsed;
@@ -352,8 +352,6 @@ namespace PelvaVik.Views.Controls
                     DependencyPropertyChangedEventArgs args)
         {
             var @bool = OnBoolChanged(obj, args);
-
-            @bool.IsErrorState = (bool)args.NewValue;
 
             if (@bool.IsErrorState)
             {
@@ -376,7 +374,6 @@ namespace PelvaVik.Views.Controls
         {
             var @bool = OnBoolChanged(obj, args);
 
-            @bool.HasFocus = (bool)args.NewValue;
             // Moves keyboard focus into the inner TextBox whenever HasFocus changes, including a
             // change to false.
             @bool.TextBox.Focus();

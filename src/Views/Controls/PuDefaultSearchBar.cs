@@ -30,7 +30,6 @@ public class PuDefaultSearchBar : SearchBar
     {
         var searchBox = OnBoolChanged(obj, args);
 
-        searchBox.HasFocus = (bool)args.NewValue;
         searchBox.SetFocus();
     }
 
