@@ -112,29 +112,28 @@ namespace PelvaVik.Model
 
         public static PuColor GetSubColor(PuColor mainColor, float correctionFactor)
         {
-            double r = (double) mainColor.Color.R;
-            double g = (double) mainColor.Color.G;
-            double b = (double) mainColor.Color.B;
+            double r = mainColor.Color.R;
+            double g = mainColor.Color.G;
+            double b = mainColor.Color.B;
             // A negative factor darkens: -0.25 scales each channel to 75%, so 200 becomes 150.
-            if ((double) correctionFactor < 0.0)
+            if (correctionFactor < 0.0)
             {
                 correctionFactor = 1f + correctionFactor;
-                r *= (double) correctionFactor;
-                g *= (double) correctionFactor;
-                b *= (double) correctionFactor;
+                r *= correctionFactor;
+                g *= correctionFactor;
+                b *= correctionFactor;
             }
             else
             {
                 // A positive factor moves each channel toward 255: factor 0.5 turns 0 into 127.5,
                 // which is stored as 127.
-                r = (255.0 - r) * (double) correctionFactor + r;
-                g = (255.0 - g) * (double) correctionFactor + g;
-                b = (255.0 - b) * (double) correctionFactor + b;
+                r = (255.0 - r) * correctionFactor + r;
+                g = (255.0 - g) * correctionFactor + g;
+                b = (255.0 - b) * correctionFactor + b;
             }
 
             // Alpha is kept. The clamp covers factors outside -1..1, and the cast truncates.
-            var puColor = new PuColor(Color.FromArgb((int)mainColor.Color.A, ClampToColor(r), ClampToColor(g), ClampToColor(b)));
-            return puColor;
+            return new PuColor(Color.FromArgb(mainColor.Color.A, ClampToColor(r), ClampToColor(g), ClampToColor(b)));
         }
 
         private static int ClampToColor(double colorComponent)

@@ -217,7 +217,7 @@ namespace PelvaVik.Model.IO
             try
             {
                 // Only a timeout is caught here; other connection errors reach the caller.
-                namedPipeClient.Connect((int)CONNECTION_TIMEOUT);
+                namedPipeClient.Connect(CONNECTION_TIMEOUT);
                 LogHelper.Trace("Connected to pipe server.");
             }
             catch (TimeoutException)

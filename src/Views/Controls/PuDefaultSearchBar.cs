@@ -58,7 +58,7 @@ public class PuDefaultSearchBar : SearchBar
         // before focus moves.
         Dispatcher.BeginInvoke(DispatcherPriority.Input, new Action(delegate
         {
-            var _ = Focus();
+            Focus();
             Keyboard.Focus(this);
             // Puts the caret after the last character with nothing selected; for the text "abc" it
             // lands at 3.
