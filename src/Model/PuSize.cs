@@ -48,12 +48,12 @@ namespace PelvaVik.Model
                 height = (float) (height * s);
             }
 
-            var maxWith = Math.Min(_maxWidth, width);
+            var maxWidth = Math.Min(_maxWidth, width);
             var maxHeight = Math.Min(_maxHeight, height);
 
             // Shrinks to fit both maxima. For example max 400×300 and input 800×300 give coeff 0.5
             // and 400×150.
-            var coeff = Math.Min((double) maxWith / width, (double) maxHeight / height);
+            var coeff = Math.Min((double) maxWidth / width, (double) maxHeight / height);
 
             Width = (float) (width * coeff);
             Height = (float) (height * coeff);
