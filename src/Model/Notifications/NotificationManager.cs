@@ -57,7 +57,6 @@ namespace PelvaVik.Model.Notifications
         /// </summary>
         private static bool _powerUserRestartRequired;
         private static IPuApplication _applicationWindowState;
-        private static Timer _waitingNotificationsTimer;
 
         internal static void NewVersionIsInstalled()
         {
@@ -252,7 +251,7 @@ namespace PelvaVik.Model.Notifications
         }
 
         /// <summary>
-        /// Every call creates and starts a new 2-second timer; the field keeps only the newest one.
+        /// Every call creates and starts a new 2-second timer, which stops itself after one tick.
         /// A replay made while the interface is still not ready queues the notice again and starts
         /// another timer. The result is a retry every 2 seconds until the state changes.
         /// </summary>
@@ -260,10 +259,10 @@ namespace PelvaVik.Model.Notifications
         {
             WaitingNotifications.Add(notification);
 
-            _waitingNotificationsTimer = new Timer();
-            _waitingNotificationsTimer.Tick += AddWaitingNotifications_Tick;
-            _waitingNotificationsTimer.Interval = 2000;
-            _waitingNotificationsTimer.Start();
+            var waitingNotificationsTimer = new Timer();
+            waitingNotificationsTimer.Tick += AddWaitingNotifications_Tick;
+            waitingNotificationsTimer.Interval = 2000;
+            waitingNotificationsTimer.Start();
         }
 
         private static void AddWaitingNotifications_Tick(object sender, EventArgs e)
