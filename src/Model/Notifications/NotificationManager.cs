@@ -251,13 +251,15 @@ namespace PelvaVik.Model.Notifications
         }
 
         /// <summary>
-        /// Every call creates and starts a new 2-second timer, which stops itself after one tick.
-        /// A replay made while the interface is still not ready queues the notice again and starts
-        /// another timer. The result is a retry every 2 seconds until the state changes.
+        /// The first notice queued on an empty list starts a 2-second timer, which stops itself
+        /// after one tick. A replay made while the interface is still not ready queues the notice
+        /// again, and the first one queued starts the next timer. The result is one retry of the
+        /// whole list every 2 seconds until the state changes.
         /// </summary>
         private static void DelayNotification(INotification notification)
         {
             WaitingNotifications.Add(notification);
+            if (WaitingNotifications.Count > 1) return;
 
             var waitingNotificationsTimer = new Timer();
             waitingNotificationsTimer.Tick += AddWaitingNotifications_Tick;
