@@ -145,6 +145,9 @@ namespace PelvaVik.Model
                 _thread.Start();
                 // Blocks the caller, still holding the lock, until the view has loaded or failed.
                 _progressViewShown.Wait();
+                // A view that failed to come up leaves no dialog to close, so the next Show starts
+                // a new thread.
+                if (_progressView == null) _thread = null;
             }
         }
 
@@ -275,7 +278,7 @@ namespace PelvaVik.Model
         }
 
         /// <summary>
-        /// If no dialog is up yet, the pending delayed show is cancelled instead. Errors are
+        /// Calls off a pending delayed show and closes the dialog that is up, if any. Errors are
         /// logged, and the pending show is still cancelled.
         /// </summary>
         public static void Close(Window window = null)
@@ -286,14 +289,11 @@ namespace PelvaVik.Model
             {
                 lock (SyncObject)
                 {
+                    _delayedProgressViewCancellationTokenSource?.Cancel();
                     if (IsActive)
                     {
                         CloseImpl();
                         window?.Focus();
-                    }
-                    else
-                    {
-                        _delayedProgressViewCancellationTokenSource?.Cancel();
                     }
                 }
             }
