@@ -132,7 +132,7 @@ namespace PelvaVik.Views.Controls
             // happens but the timer stops, so each press moves by exactly one.
             if (Value < MaxValue)
             {
-                Value++;
+                ApplyValue(Value + 1);
             }
             else
             {
@@ -186,7 +186,7 @@ namespace PelvaVik.Views.Controls
             // to one step.
             if (Value > MinValue)
             {
-                Value--;
+                ApplyValue(Value - 1);
             }
             else
             {
