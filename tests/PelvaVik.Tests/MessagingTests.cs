@@ -2,6 +2,7 @@ using System;
 using System.IO;
 using System.Net;
 using System.Net.Http;
+using System.Net.Sockets;
 using System.Threading;
 using System.Threading.Tasks;
 using Microsoft.Win32;
@@ -105,8 +106,11 @@ namespace PelvaVik.Tests
             var body = new byte[20000];
             using (Serve(out var url, async context =>
             {
-                context.Response.ContentType = "application/vnd.openxmlformats-officedocument.presentationml.presentation";
-                context.Response.AddHeader("Content-Disposition", "attachment; filename*=UTF-8''Report.PDF");
+                if (context.Request.Url.AbsolutePath == "/file")
+                {
+                    context.Response.ContentType = "application/vnd.openxmlformats-officedocument.presentationml.presentation";
+                    context.Response.AddHeader("Content-Disposition", "attachment; filename*=UTF-8''Report.PDF");
+                }
                 context.Response.ContentLength64 = body.Length;
                 await context.Response.OutputStream.WriteAsync(body, 0, body.Length);
                 context.Response.Close();
@@ -130,6 +134,12 @@ namespace PelvaVik.Tests
                 var webClient = new CustomWebClient();
                 Assert.Equal(body.Length, webClient.DownloadData(url + "file").Length);
                 Assert.Equal(".pptx", webClient.Extension);
+
+                // A reply without a content type keeps the configured extension.
+                client.Initialize(url + "notes", Path.Combine(folder, "notes.txt"));
+                using (var response = await client.GetAsync(url + "notes", HttpCompletionOption.ResponseHeadersRead))
+                    await client.DownloadFileFromHttpResponseMessage(response, CancellationToken.None);
+                Assert.Equal(body.Length, new FileInfo(Path.Combine(folder, "notes.txt")).Length);
             }
         }
 
@@ -192,22 +202,30 @@ namespace PelvaVik.Tests
             Assert.False(ConstantsForDebug.IsInDebug);
             Assert.False(ConstantsForDebug.IsZaltaVanDevice);
 
-            using (var key = Registry.LocalMachine.CreateSubKey(@"SOFTWARE\Microsoft\Office\PowerPoint\Addins\Power-user"))
-                key.SetValue("ContactServer", "0");
             using (var key = Registry.LocalMachine.CreateSubKey(@"SOFTWARE\Power-user"))
+            {
+                key.SetValue("ContactServer", "0");
                 key.SetValue("EnableLibraryPictures", "0");
+            }
+            // Every request goes through a proxy on this machine, which never answers.
+            var proxy = new TcpListener(IPAddress.Loopback, 0);
+            proxy.Start();
+            var defaultProxy = WebRequest.DefaultWebProxy;
+            WebRequest.DefaultWebProxy = new WebProxy("127.0.0.1", ((IPEndPoint)proxy.LocalEndpoint).Port);
             try
             {
-                Assert.False(PuRegistryManager.CanContactPuServer());
                 Assert.False(CompanySettingsHelper.CanContactPuServer);
                 Assert.False(CompanySettingsHelper.CanDisplayLibraryPictures);
                 Assert.True(CompanySettingsHelper.CanDisplayLibraryTombstones);
-                Assert.Equal(string.Empty, ServerHelper.GetVersionSync());
-                Assert.Equal(string.Empty, ServerHelper.GetVersion().Result);
+                var versions = Task.Run(() => ServerHelper.GetVersionSync() + ServerHelper.GetVersion().Result);
+                Assert.True(versions.Wait(3000));
+                Assert.Equal(string.Empty, versions.Result);
+                Assert.False(proxy.Pending());
             }
             finally
             {
-                Registry.LocalMachine.DeleteSubKeyTree(@"SOFTWARE\Microsoft\Office\PowerPoint\Addins\Power-user");
+                proxy.Stop();
+                WebRequest.DefaultWebProxy = defaultProxy;
                 Registry.LocalMachine.DeleteSubKeyTree(@"SOFTWARE\Power-user");
             }
         }

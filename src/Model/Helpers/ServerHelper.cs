@@ -5,6 +5,7 @@ using System.Net;
 using System.Net.Http;
 using System.Net.NetworkInformation;
 using System.Threading.Tasks;
+using PelvaVik.Model.Settings;
 
 namespace PelvaVik.Model.Helpers
 {
@@ -24,7 +25,7 @@ namespace PelvaVik.Model.Helpers
             try
             {
                 // When CanContactPuServer is false, no request is sent.
-                if (!PuRegistryManager.CanContactPuServer())
+                if (!CompanySettingsHelper.CanContactPuServer)
                 {
                     return string.Empty;
                 }
@@ -55,7 +56,7 @@ namespace PelvaVik.Model.Helpers
         {
             try
             {
-                if (!PuRegistryManager.CanContactPuServer())
+                if (!CompanySettingsHelper.CanContactPuServer)
                 {
                     return string.Empty;
                 }
@@ -102,7 +103,7 @@ namespace PelvaVik.Model.Helpers
 
             if (string.IsNullOrEmpty(extension))
             {
-                extension = GetExtension(response.Content.Headers.ContentType.MediaType, response.RequestMessage.RequestUri.AbsoluteUri);
+                extension = GetExtension(response.Content.Headers.ContentType?.MediaType ?? string.Empty, response.RequestMessage.RequestUri.AbsoluteUri);
             }
 
             return extension;
