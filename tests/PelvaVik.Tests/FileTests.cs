@@ -18,6 +18,7 @@ namespace PelvaVik.Tests
             Assert.Equal(Path.Combine(ApplicationPaths.SessionFolderPath, "Previews"), ApplicationPaths.PreviewsTempFolder);
             Assert.True(Directory.Exists(Path.GetDirectoryName(ApplicationPaths.LogFilePath)));
             Assert.Equal(ApplicationPaths.DocumentsFolderPath.ToLower() + "/a", EnvironmentVariableHelper.ExpandEnvironmentVariables("%PU_DOCUMENTS%/a"));
+            Assert.Equal(ApplicationPaths.DocumentsFolderPath + "/" + Environment.UserName, EnvironmentVariableHelper.ExpandEnvironmentVariables("%pu_documents%/%username%"));
             Assert.Equal("plain", EnvironmentVariableHelper.ExpandEnvironmentVariables("plain"));
         }
 

@@ -15,7 +15,7 @@ public static class EnvironmentVariableHelper
 		var tmp = expand.ToLower();
 
 		if (tmp.Contains(USER_NAME))
-			expand = tmp.Replace(USER_NAME, Environment.UserName!);
+			expand = tmp = tmp.Replace(USER_NAME, Environment.UserName!);
 
 		if (tmp.Contains(PU_DOCUMENTS))
 			expand = tmp.Replace(PU_DOCUMENTS, ApplicationPaths.DocumentsFolderPath);
