@@ -177,7 +177,7 @@ namespace PelvaVik.Model.Email
 			// A null email throws here, because nothing catches it in this method.
 			email = email.ToLower();
 
-			var isValid = Regex.IsMatch(email, @"^(([0-9a-z]((\.(?!\.))|[-!#\$%&\*\+\/=\?\^`\{\}\|~\w])*)(?<=[0-9a-z])@)((\[)(\[(\d{1,3}\.){3}\d{1,3}\])|(([0-9a-z][-\w]*[0-9a-z]*\.)+[a-z]{2,17}))$", RegexOptions.IgnoreCase);
+			var isValid = Regex.IsMatch(email, @"^(([0-9a-z]((\.(?!\.))|[-!#\$%&\*\+\/=\?\^`\{\}\|~\w])*)(?<=[0-9a-z])@)(?(\[)(\[(\d{1,3}\.){3}\d{1,3}\])|(([0-9a-z][-\w]*[0-9a-z]*\.)+[a-z]{2,17}))$", RegexOptions.IgnoreCase);
 
 			var notAllowedChars = new[] { "é", "è", "ê", "ë", "ç", "ñ", "ø", "ð", "å", "æ", "œ", "ē", "č", "ŭ", "ü", "í", "ı", "л" };
 			// Runs on the lowercased text, so uppercase accented forms are rejected too, even
