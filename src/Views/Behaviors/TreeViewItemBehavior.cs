@@ -1,3 +1,4 @@
+using System.Runtime.CompilerServices;
 using System.Windows;
 using System.Windows.Controls;
 using System.Windows.Input;
@@ -11,6 +12,9 @@ namespace PelvaVik.Views.Behaviors
     /// </summary>
     public static class TreeViewItemBehavior
     {
+        private static readonly ConditionalWeakTable<TreeViewItem, MouseEventHandler> MouseEnterHandlers = new ConditionalWeakTable<TreeViewItem, MouseEventHandler>();
+        private static readonly ConditionalWeakTable<TreeViewItem, MouseEventHandler> MouseLeaveHandlers = new ConditionalWeakTable<TreeViewItem, MouseEventHandler>();
+
         /// <summary>
         /// Dependency Property to enable/disable mouse over trigger
         /// </summary>
@@ -41,9 +45,9 @@ namespace PelvaVik.Views.Behaviors
                 return;
 
             // The handlers set the attached IsMouseOver on the tree item, not on the border that
-            // raised the event.
-            var mouseEnterHandler = new MouseEventHandler((sender, mouseEventArgs) => { SetIsMouseOver(treeViewItem, true); });
-            var mouseLeaveHandler = new MouseEventHandler((sender, mouseEventArgs) => { SetIsMouseOver(treeViewItem, false); });
+            // raised the event. Each item keeps its pair, so False removes what True added.
+            var mouseEnterHandler = MouseEnterHandlers.GetValue(treeViewItem, item => (sender, mouseEventArgs) => { SetIsMouseOver(item, true); });
+            var mouseLeaveHandler = MouseLeaveHandlers.GetValue(treeViewItem, item => (sender, mouseEventArgs) => { SetIsMouseOver(item, false); });
 
             if ((bool)e.NewValue)
             {
