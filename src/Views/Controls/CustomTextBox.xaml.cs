@@ -109,8 +109,8 @@ namespace PelvaVik.Views.Controls
             {
                 SetValue(ValueProperty, value);
                 // Bindings call SetValue directly and skip this wrapper, so the property callbacks
-                // reach the inner elements themselves, with SetCurrentValue where they set the
-                // property, which keeps a one-way binding in place.
+                // reach the inner elements themselves and leave the property as it is, which keeps
+                // a one-way binding in place.
                 this.TextBox.Text = value;
             }
         }
@@ -274,10 +274,7 @@ namespace PelvaVik.Views.Controls
 
             // A null Value is not pushed to the inner TextBox, which keeps its last text.
             if (args.NewValue != null)
-            {
-                @string.SetCurrentValue(ValueProperty, args.NewValue.ToString());
                 @string.TextBox.Text = args.NewValue.ToString();
-            }
         }
 
         private static void OnReadOnlyChanged(DependencyObject obj, DependencyPropertyChangedEventArgs args)
